@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+
+namespace TXT
+{
+    public class Operation
+    {
+        public static bool PersianTyping(char ch)
+        {
+            if (!char.IsDigit(ch) && !char.IsControl(ch) &&
+                     InputLanguage.CurrentInputLanguage.Culture.ToString() != "fa-IR") return true;
+            else return false;
+        } 
+        public static bool EnglishTyping(char ch)
+        {
+            if (!char.IsDigit(ch) && !char.IsControl(ch) &&
+                          InputLanguage.CurrentInputLanguage.Culture.ToString() != "en-US") return true;
+            else return false;
+        }
+        public static bool NumberTyping(char ch)
+        {
+            if (!char.IsDigit(ch) && !char.IsControl(ch)) return true;
+            else return false;
+        }
+        public static string ThreeTyping(string str)
+        {
+            if (!string.IsNullOrEmpty(str))
+            {
+                string s = string.Format("{0:n0}", double.Parse(str.Replace(",", "")));
+                return s;      
+            }else return string.Empty;
+        }
+    }
+}
