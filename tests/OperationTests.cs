@@ -20,5 +20,6 @@ public class OperationTests
     {
         Assert.Equal("1,234,567", Operation.ThreeTyping("1,23,4567"));
         Assert.Equal("", Operation.ThreeTyping(""));
+        Assert.Equal("1a", Operation.ThreeTyping("1a"));
     }
 }

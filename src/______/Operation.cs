@@ -25,7 +25,7 @@ namespace TXT
         {
             if (!string.IsNullOrEmpty(str))
             {
-                string s = string.Format("{0:n0}", double.Parse(str.Replace(",", "")));
+                string s = double.TryParse(str.Replace(",", ""), out double d) ? string.Format("{0:n0}", d) : str;
                 return s;      
             }else return string.Empty;
         }
