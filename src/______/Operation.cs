@@ -25,8 +25,7 @@ namespace TXT
         {
             if (!string.IsNullOrEmpty(str))
             {
-                string s = double.TryParse(str.Replace(",", ""), out double d) ? string.Format("{0:n0}", d) : str;
-                return s;      
+                return double.TryParse(str.Replace(",", ""), out double d) ? string.Format("{0:n0}", d) : str;
             }else return string.Empty;
         }
     }
